@@ -19,8 +19,7 @@ public class TriggerInterstitiel : MonoBehaviour {
 
 	private void OnTriggerEnter(Collider other) {
 		if (other.gameObject.name == "Lost") {
-			// Integer Range excludes 100, so n is 1–99: 50 shows the ad 50 times in 99.
-			var n = UnityEngine.Random.Range(1, 100);
+			var n = UnityEngine.Random.Range(1, 101);
 			if ( n <= percentage ) {
 				admob.ShowInterstitial();
 			}
