@@ -20,7 +20,7 @@ namespace UnityEngine {
 public class AdMobPlugin {
 	public enum AdSize { SMART_BANNER }
 	public void HideBanner() { }
-	public void CreateBanner(string bannerUnitId, AdSize size, bool show, string interstitialUnitId, bool test) { WriteLine("banner"); }
+	public void CreateBanner(string bannerUnitId, AdSize size, bool firstFlag, string interstitialUnitId, bool secondFlag) { WriteLine("banner"); }
 	public void RequestInterstitial() { }
 	public void ShowInterstitial() { WriteLine("interstitial"); }
 }
